@@ -18,6 +18,6 @@ public class BackGround1 : MonoBehaviour
 		// The clone is parented to the camera so it moves with it and the layer stays on screen.
 		GameObject clone = (GameObject)Object.Instantiate(Back);
 		clone.transform.parent = cam.transform;
-		Back.transform.position = new Vector3 (x,y,z);
+		clone.transform.position = new Vector3 (x,y,z);
 	}
 }

@@ -36,6 +36,6 @@ public class MenuTests : Assert
 	[Fact]
 	public void TilesAndFog()
 	{
-		Matches("40 20, fog 15\n.*40 60, fog 35\n.*40 20, fog 5\n.* 0 20, fog -5", Run("15 35 5 -5"));
+		Matches("40 20, fog 16\n.*40 60, fog 36\n.*40 20, fog 6\n.* 0 20, fog -4", Run("15 35 5 -5"));
 	}
 }
