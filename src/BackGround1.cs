@@ -16,7 +16,7 @@ public class BackGround1 : MonoBehaviour
 	{
 		cam = Camera.main.gameObject;
 		// The clone is parented to the camera so it moves with it and the layer stays on screen.
-		GameObject clone = (GameObject)Object.Instantiate(Back);
+		GameObject clone = Object.Instantiate(Back);
 		clone.transform.parent = cam.transform;
 		clone.transform.position = new Vector3 (x,y,z);
 	}
